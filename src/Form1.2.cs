@@ -17,14 +17,8 @@ namespace GTA_San_Andeas_PS2_Editor
         /// propagates out of the click handler. Controls already set by then keep their new values,
         /// and the rest keep the previous file's values.
         /// </summary>
-        private void Open_Click(object sender, EventArgs e)
+        private void loadMemory()
         {
-
-           // Cancelling returns before anything is cleared, so the previously loaded path and
-           // values stay on screen.
-           if(ofd.ShowDialog() != DialogResult.OK){
-                return;
-            }
 
             textBox1.Clear();
             // Both flags are cleared first because they, not idTest, choose which offset table the
@@ -549,9 +543,10 @@ namespace GTA_San_Andeas_PS2_Editor
 
                             // The return below skips the digit controls. The value controls keep
                             // whatever the previous file left in them, while the path box is
-                            // cleared.
+                            // cleared, and so is filePath, so that Patch writes nothing.
                             MessageBox.Show($"Looks like you have the wrong file, click the help button for info.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             textBox1.Clear();
+                            filePath = null;
                         return;
                     }
   
@@ -838,6 +833,16 @@ namespace GTA_San_Andeas_PS2_Editor
             .Select(v => Convert.ToUInt32(v)).ToList()[1];
 
    
+        }
+
+        /// <summary>
+        /// Reads the id as a big-endian value: BinaryReader gives the bytes 42 69 6C 6C as
+        /// 0x6C6C6942, and this turns that back into 0x42696C6C.
+        /// </summary>
+        private static uint ReverseBytes32(uint value)
+        {
+            return (value & 0x000000FF) << 24 | (value & 0x0000FF00) << 8 |
+                   (value & 0x00FF0000) >> 8 | (value & 0xFF000000) >> 24;
         }
     }
 }

@@ -36,6 +36,7 @@ namespace GTA_San_Andeas_PS2_Editor
             copCycleAccel1NUD.Value = val_list[0];
             copCycleAccel2NUD.Value = val_list[1];
         }
+
         #endregion
 
 
@@ -394,18 +395,5 @@ namespace GTA_San_Andeas_PS2_Editor
             rangeSawnoffNUD.Value = 60;
         }
         #endregion
-
-        /// <summary>
-        /// Disposes the designer-created components only when called from Dispose(), not from the
-        /// finalizer, and then lets the base Form release its own handle and controls.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
