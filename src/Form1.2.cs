@@ -844,5 +844,66 @@ namespace GTA_San_Andeas_PS2_Editor
             return (value & 0x000000FF) << 24 | (value & 0x0000FF00) << 8 |
                    (value & 0x00FF0000) >> 8 | (value & 0xFF000000) >> 24;
         }
+
+        /// <summary>
+        /// Writes every field that loadMemory reads back into the image at filePath, at the offsets
+        /// of the release whose box is ticked, as the bytes of its digit controls. The file is
+        /// written in place, so nothing else in it changes, and the using block closes it before
+        /// Patch1_Click shows "Finish". With neither box ticked it writes nothing.
+        /// </summary>
+        private void saveMemory()
+        {
+            // The 1.03 offset, the 3.0 offset and the digit controls of each field, first digit
+            // first, in the order loadMemory reads them.
+            var fields = new (long offset103, long offset30, NumericUpDown[] digits)[]
+            {
+                (0x3491E9B, 0x3492E9B, new[] {BMX2accelNUD, BMX3accelNUD}),
+                (0x3491E95, 0x3492E95, new[] {BMXtopSpeed2NUD, BMXtopSpeed3NUD, BMXtopSpeed4NUD}),
+                (0x3490AB9, 0x3491AB9, new[] {copCarAccel1NUD, copCarAccel2NUD}),
+                (0x3491B99, 0x3492B99, new[] {copCycleAccel1NUD, copCycleAccel2NUD}),
+                (0xCCECBBE, 0xCCEDBBE, new[] {skillStatSilentPistol1NUD, skillStatSilentPistol2NUD}),
+                (0xCCECBE8, 0xCCEDBE8, new[] {skillStatEagle1NUD, skillStatEagle2NUD}),
+                (0xCCECD07, 0xCCEDD07, new[] {skillStatMP51NUD, skillStatMP52NUD}),
+                (0xCCECD2B, 0xCCEDD2B, new[] {skillStatAK471NUD, skillStatAK472NUD}),
+                (0xCCECD4E, 0xCCEDD4E, new[] {skillStatM41NUD, skillStatM42NUD}),
+                (0xCCECD77, 0xCCEDD77, new[] {skillStatRifle1NUD, skillStatRifle2NUD}),
+                (0xC9EC0A6, 0xC9EA8A6, new[] {damageSilencedPistol1NUD, damageSilencedPistol2NUD, damageSilencedPistol3NUD}),
+                (0xC9EC22A, 0xC9EAA2A, new[] {damageEagle1NUD, damageEagle2NUD, damageEagle3NUD}),
+                (0xC9EC536, 0xC9EAD36, new[] {damageSawnoff1NUD, damageSawnoff2NUD, damageSawnoff3NUD}),
+                (0xC9ECE06, 0xC9EB606, new[] {damageM41NUD, damageM42NUD, damageM43NUD}),
+                (0xC9ECF88, 0xC9EB788, new[] {damageCountry1NUD, damageCountry2NUD, damageCountry3NUD}),
+                (0xC9EBB4B, 0xC9EA34B, new[] {damageGrenade1NUD, damageGrenade2NUD, damageGrenade3NUD}),
+                (0xC9EC020, 0xC9EA820, new[] {damagePistolCop1NUD, damagePistolCop2NUD}),
+                (0xC9EBEA9, 0xC9EA6A9, new[] {damagePistol1NUD, damagePistol2NUD}),
+                (0xC9EC3C0, 0xC9EABC0, new[] {damageShotgun1NUD, damageShotgun2NUD}),
+                (0xC9EC830, 0xC9EB030, new[] {damageUzi1NUD, damageUzi2NUD}),
+                (0xC9EBEA5, 0xC9EA6A5, new[] {clipPistol1NUD, clipPistol2NUD}),
+                (0xC9EC0A3, 0xC9EA8A3, new[] {clipSilenced1NUD, clipSilenced2NUD}),
+                (0xC9ECB19, 0xC9EB319, new[] {clipMP51NUD, clipMP52NUD}),
+                (0xC9ECC95, 0xC9EB495, new[] {clipAK471NUD, clipAK472NUD}),
+                (0xC9ECE03, 0xC9EB603, new[] {clipM41NUD, clipM42NUD}),
+                (0xC9EBE89, 0xC9EA689, new[] {rangePistol1NUD, rangePistol2NUD}),
+                (0xC9EC086, 0xC9EA886, new[] {rangeSilentPistol1NUD, rangeSilentPistol2NUD}),
+                (0xC9EC20A, 0xC9EAA0A, new[] {rangeEagle1NUD, rangeEagle2NUD}),
+                (0xC9EC517, 0xC9EAD17, new[] {rangeSawnoff1NUD, rangeSawnoff2NUD})
+            };
+
+            // Like loadMemory, the ticked box, not the file, chooses the offsets.
+            if (version103chkbox.Checked == false && version30chkbox.Checked == false) return;
+
+            using (BinaryWriter bw = new BinaryWriter(File.Open(filePath, FileMode.Open, FileAccess.Write)))
+            {
+                foreach (var field in fields)
+                {
+                    bw.BaseStream.Position = version103chkbox.Checked == true ? field.offset103 : field.offset30;
+                    bw.Write(field.digits.Select(d => (byte)d.Value).ToArray());
+                }
+
+                // The sawn-off clip is the one single-byte field: its value plus 0x30, the code of
+                // '0', as loadMemory subtracts it.
+                bw.BaseStream.Position = version103chkbox.Checked == true ? 0xC9EC534 : 0xC9EAD34;
+                bw.Write((byte)(clipSawnoffNUD.Value + 0x30));
+            }
+        }
     }
 }
