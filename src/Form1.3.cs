@@ -37,6 +37,23 @@ namespace GTA_San_Andeas_PS2_Editor
             copCycleAccel2NUD.Value = val_list[1];
         }
 
+        private void BMX1accelNUD_ValueChanged(object sender, EventArgs e)
+        {
+            decimal val = BMX1accelNUD.Value;
+            var val_list = Encoding.ASCII.GetBytes(val.ToString("00").ToCharArray()).Select(v => Convert.ToUInt32(v)).ToList();
+            BMX2accelNUD.Value = val_list[0];
+            BMX3accelNUD.Value = val_list[1];
+        }
+
+        private void BMXtopSpeed1NUD_ValueChanged(object sender, EventArgs e)
+        {
+            decimal val = BMXtopSpeed1NUD.Value;
+            // The top speed is three characters wide, like the damage fields that use "000".
+            var val_list = Encoding.ASCII.GetBytes(val.ToString("000").ToCharArray()).Select(v => Convert.ToUInt32(v)).ToList();
+            BMXtopSpeed2NUD.Value = val_list[0];
+            BMXtopSpeed3NUD.Value = val_list[1];
+            BMXtopSpeed4NUD.Value = val_list[2];
+        }
         #endregion
 
 
