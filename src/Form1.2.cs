@@ -32,13 +32,13 @@ namespace GTA_San_Andeas_PS2_Editor
             // controls below are filled.
             using (BinaryReader br = new BinaryReader(File.OpenRead($"{ofd.FileName}")))
             {
-                // Both supported releases keep their id at this one offset. The image must be at
-                // least 0x348980E bytes long (0x348980A + 4), or ReadUInt32 throws
-                // EndOfStreamException before the wrong-file message can appear.
+                // Both supported releases keep their id at this one offset. A file shorter than
+                // 0x348980E bytes (0x348980A + 4) has no id, so it reads as 0 and gets the
+                // wrong-file message.
                 br.BaseStream.Position = 0x348980A;
                 // BinaryReader reads little-endian. The value passes through ReverseBytes32 before
                 // it is compared, and the constants below are written in that resulting order.
-                uint idTest = ReverseBytes32(br.ReadUInt32());
+                uint idTest = br.BaseStream.Length < 0x348980E ? 0 : ReverseBytes32(br.ReadUInt32());
 
             // These two tests only set the flags and show the notice. The switch below repeats the
             // same two ids and relies on the flags set here.
