@@ -1610,7 +1610,7 @@ namespace GTA_San_Andeas_PS2_Editor
             // 
             this.skillStatM4NUD.Location = new System.Drawing.Point(6, 123);
             this.skillStatM4NUD.Maximum = new decimal(new int[] {
-            999,
+            99,
             0,
             0,
             0});

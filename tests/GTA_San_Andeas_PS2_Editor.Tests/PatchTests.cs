@@ -23,6 +23,8 @@ namespace GTA_San_Andeas_PS2_Editor.Tests
                         Image.Write(file, v103 ? field.At103 : field.At30, Encoding.ASCII.GetBytes(new string('0', field.Text.Length)));
 
                 editor.Get<NumericUpDown>("rangePistolNUD").Value = 59;
+                // Typed past the field's two digits, the count stops at 99.
+                editor.Get<NumericUpDown>("skillStatM4NUD").Text = "150";
                 editor.Click("showMaxClipBtn_Click");
                 editor.Click("Patch1_Click");
 
@@ -32,7 +34,7 @@ namespace GTA_San_Andeas_PS2_Editor.Tests
                 {
                     string expected = field.Control == "rangePistolNUD" ? "59"
                         : field.Control == "clipSawnoffNUD" ? "9"
-                        : field.Control.StartsWith("clip") ? "99" : field.Text;
+                        : field.Control.StartsWith("clip") || field.Control == "skillStatM4NUD" ? "99" : field.Text;
                     long at = v103 ? field.At103 : field.At30;
                     byte[] around = Image.Read(path, at - 1, expected.Length + 2);
                     Assert.Equal("\0" + expected + "\0", Encoding.ASCII.GetString(around));
