@@ -29,10 +29,10 @@ namespace GTA_San_Andeas_PS2_Editor
         private void InitializeComponent()
         {
             this.Open = new System.Windows.Forms.Button();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.Patch1 = new System.Windows.Forms.Button();
+            this.pathTextBox = new System.Windows.Forms.TextBox();
+            this.Patch = new System.Windows.Forms.Button();
             this.ofd = new System.Windows.Forms.OpenFileDialog();
-            this.button1 = new System.Windows.Forms.Button();
+            this.helpBtn = new System.Windows.Forms.Button();
             this.BMX3accelNUD = new System.Windows.Forms.NumericUpDown();
             this.BMX2accelNUD = new System.Windows.Forms.NumericUpDown();
             this.BMX1accelNUD = new System.Windows.Forms.NumericUpDown();
@@ -291,37 +291,37 @@ namespace GTA_San_Andeas_PS2_Editor
             this.Open.UseVisualStyleBackColor = true;
             this.Open.Click += new System.EventHandler(this.Open_Click);
             // 
-            // textBox1
+            // pathTextBox
             // 
-            this.textBox1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.textBox1.Location = new System.Drawing.Point(164, 39);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(489, 20);
-            this.textBox1.TabIndex = 1;
+            this.pathTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.pathTextBox.Location = new System.Drawing.Point(164, 39);
+            this.pathTextBox.Name = "pathTextBox";
+            this.pathTextBox.Size = new System.Drawing.Size(489, 20);
+            this.pathTextBox.TabIndex = 1;
             // 
-            // Patch1
+            // Patch
             // 
-            this.Patch1.Location = new System.Drawing.Point(331, 493);
-            this.Patch1.Name = "Patch1";
-            this.Patch1.Size = new System.Drawing.Size(154, 37);
-            this.Patch1.TabIndex = 3;
-            this.Patch1.Text = "Patch changes into your ROM/ISO file";
-            this.Patch1.UseVisualStyleBackColor = true;
-            this.Patch1.Click += new System.EventHandler(this.Patch1_Click);
+            this.Patch.Location = new System.Drawing.Point(331, 493);
+            this.Patch.Name = "Patch";
+            this.Patch.Size = new System.Drawing.Size(154, 37);
+            this.Patch.TabIndex = 3;
+            this.Patch.Text = "Patch changes into your ROM/ISO file";
+            this.Patch.UseVisualStyleBackColor = true;
+            this.Patch.Click += new System.EventHandler(this.Patch_Click);
             // 
             // ofd
             // 
             this.ofd.Filter = "ISO files (*.iso)|*.iso|All files (*.*)|*.*";
             // 
-            // button1
+            // helpBtn
             // 
-            this.button1.Location = new System.Drawing.Point(736, 9);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(69, 23);
-            this.button1.TabIndex = 11;
-            this.button1.Text = "Help";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.helpBtn.Location = new System.Drawing.Point(736, 9);
+            this.helpBtn.Name = "helpBtn";
+            this.helpBtn.Size = new System.Drawing.Size(69, 23);
+            this.helpBtn.TabIndex = 11;
+            this.helpBtn.Text = "Help";
+            this.helpBtn.UseVisualStyleBackColor = true;
+            this.helpBtn.Click += new System.EventHandler(this.helpBtn_Click);
             // 
             // BMX3accelNUD
             // 
@@ -2197,9 +2197,9 @@ namespace GTA_San_Andeas_PS2_Editor
             this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.Patch1);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.helpBtn);
+            this.Controls.Add(this.Patch);
+            this.Controls.Add(this.pathTextBox);
             this.Controls.Add(this.Open);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

@@ -20,7 +20,7 @@ namespace GTA_San_Andeas_PS2_Editor
         private void loadMemory()
         {
 
-            textBox1.Clear();
+            pathTextBox.Clear();
             // Both flags are cleared first because they, not idTest, choose which offset table the
             // switch branch reads. A flag left over from the previous file would make a second
             // block read at the other release's offsets.
@@ -62,7 +62,7 @@ namespace GTA_San_Andeas_PS2_Editor
                     case 0x61672009: //ids of the supported versions
                              // The path is shown only for a recognised image. The default branch
                              // clears it again.
-                             textBox1.Text = ofd.FileName;
+                             pathTextBox.Text = ofd.FileName;
 
                             if(version103chkbox.Checked == true){
                                 //settings
@@ -545,7 +545,7 @@ namespace GTA_San_Andeas_PS2_Editor
                             // whatever the previous file left in them, while the path box is
                             // cleared, and so is filePath, so that Patch writes nothing.
                             MessageBox.Show($"Looks like you have the wrong file, click the help button for info.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            textBox1.Clear();
+                            pathTextBox.Clear();
                             filePath = null;
                         return;
                     }
@@ -849,7 +849,7 @@ namespace GTA_San_Andeas_PS2_Editor
         /// Writes every field that loadMemory reads back into the image at filePath, at the offsets
         /// of the release whose box is ticked, as the bytes of its digit controls. The file is
         /// written in place, so nothing else in it changes, and the using block closes it before
-        /// Patch1_Click shows "Finish". With neither box ticked it writes nothing.
+        /// Patch_Click shows "Finish". With neither box ticked it writes nothing.
         /// </summary>
         private void saveMemory()
         {

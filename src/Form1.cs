@@ -5,17 +5,17 @@ using System.Windows.Forms;
 namespace GTA_San_Andeas_PS2_Editor {
     public partial class Form1 : Form {
         /// <summary>
-        /// Null until an image is chosen in the open dialog; Patch1_Click does nothing while it is
+        /// Null until an image is chosen in the open dialog; Patch_Click does nothing while it is
         /// null.
         /// </summary>
         string filePath;
         string bankPath;
 
         private Button Open;
-        private TextBox textBox1;
-        private Button Patch1;
+        private TextBox pathTextBox;
+        private Button Patch;
         private OpenFileDialog ofd;
-        private Button button1;
+        private Button helpBtn;
         private NumericUpDown BMX1accelNUD;
         private NumericUpDown BMX2accelNUD;
         private NumericUpDown BMX3accelNUD;
@@ -182,13 +182,13 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// then reads the image, and clears filePath again if it is not a supported release.
         /// </summary>
         private void openButtonImplement() {
-            textBox1.Text = "";
+            pathTextBox.Text = "";
             filePath = ofd.FileName.ToString();
             if (filePath != null) {
-                textBox1.Text = "Path: " + filePath;
+                pathTextBox.Text = "Path: " + filePath;
             }
             else {
-                textBox1.Text = "Please put and ISO file";
+                pathTextBox.Text = "Please put and ISO file";
             }
             loadMemory();
         }
@@ -198,7 +198,7 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// exception leaves this handler before the message, so "Finish" appears only after a write
         /// that returned.
         /// </summary>
-        private void Patch1_Click(object sender, EventArgs e) {
+        private void Patch_Click(object sender, EventArgs e) {
             if (filePath != null) saveMemory();
             if(filePath != null)MessageBox.Show("Finish");
         }
@@ -206,7 +206,7 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// <summary>
         /// Answers the wrong-file message's "click the help button for info".
         /// </summary>
-        private void button1_Click(object sender, EventArgs e) {
+        private void helpBtn_Click(object sender, EventArgs e) {
             MessageBox.Show($"This editor opens the .iso image of disc SLUS-20946, version 1.03 or 3.0.\n\nAny other file gives the wrong-file message.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Help", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

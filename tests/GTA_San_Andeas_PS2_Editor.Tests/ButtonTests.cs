@@ -41,7 +41,7 @@ namespace GTA_San_Andeas_PS2_Editor.Tests
         {
             using (var editor = new Editor())
             {
-                editor.Click("button1_Click");
+                editor.Click("helpBtn_Click");
 
                 string help = Assert.Single(editor.Messages);
                 Assert.StartsWith("Help: ", help);

@@ -26,7 +26,7 @@ namespace GTA_San_Andeas_PS2_Editor.Tests
                 // Typed past the field's two digits, the count stops at 99.
                 editor.Get<NumericUpDown>("skillStatM4NUD").Text = "150";
                 editor.Click("showMaxClipBtn_Click");
-                editor.Click("Patch1_Click");
+                editor.Click("Patch_Click");
 
                 Assert.Equal(": Finish", editor.Messages.Last());
                 Assert.Equal(0xCCEDD80, new FileInfo(path).Length);
