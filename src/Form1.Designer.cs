@@ -36,7 +36,7 @@ namespace GTA_San_Andeas_PS2_Editor
             this.BMX3accelNUD = new System.Windows.Forms.NumericUpDown();
             this.BMX2accelNUD = new System.Windows.Forms.NumericUpDown();
             this.BMX1accelNUD = new System.Windows.Forms.NumericUpDown();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.vehicleGroupBox = new System.Windows.Forms.GroupBox();
             this.showNormalVehicleBtn = new System.Windows.Forms.Button();
             this.copCycleAccel2NUD = new System.Windows.Forms.NumericUpDown();
             this.copCycleAccel1NUD = new System.Windows.Forms.NumericUpDown();
@@ -47,19 +47,19 @@ namespace GTA_San_Andeas_PS2_Editor
             this.BMXtopSpeed2NUD = new System.Windows.Forms.NumericUpDown();
             this.BMXtopSpeed1NUD = new System.Windows.Forms.NumericUpDown();
             this.copCycleAccelNUD = new System.Windows.Forms.NumericUpDown();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.BMXaccelLabel = new System.Windows.Forms.Label();
+            this.copCarAccelLabel = new System.Windows.Forms.Label();
             this.copCarAccelNUD = new System.Windows.Forms.NumericUpDown();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.copCycleAccelLabel = new System.Windows.Forms.Label();
+            this.BMXtopSpeedLabel = new System.Windows.Forms.Label();
+            this.damageGroupBox = new System.Windows.Forms.GroupBox();
             this.damageEagle3NUD = new System.Windows.Forms.NumericUpDown();
             this.showNormalDamageBtn = new System.Windows.Forms.Button();
             this.damageCountry3NUD = new System.Windows.Forms.NumericUpDown();
             this.damageCountry2NUD = new System.Windows.Forms.NumericUpDown();
             this.damageCountry1NUD = new System.Windows.Forms.NumericUpDown();
             this.damageEagle2NUD = new System.Windows.Forms.NumericUpDown();
-            this.label20 = new System.Windows.Forms.Label();
+            this.damageCountryLabel = new System.Windows.Forms.Label();
             this.damageCountryNUD = new System.Windows.Forms.NumericUpDown();
             this.damageM43NUD = new System.Windows.Forms.NumericUpDown();
             this.damageM42NUD = new System.Windows.Forms.NumericUpDown();
@@ -68,11 +68,11 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageM4NUD = new System.Windows.Forms.NumericUpDown();
             this.damageGrenade3NUD = new System.Windows.Forms.NumericUpDown();
             this.damageGrenade2NUD = new System.Windows.Forms.NumericUpDown();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label13 = new System.Windows.Forms.Label();
+            this.damageEagleLabel = new System.Windows.Forms.Label();
+            this.damageM4Label = new System.Windows.Forms.Label();
             this.show999DamageBtn = new System.Windows.Forms.Button();
             this.damageGrenade1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label14 = new System.Windows.Forms.Label();
+            this.damageGrenadeLabel = new System.Windows.Forms.Label();
             this.damageEagleNUD = new System.Windows.Forms.NumericUpDown();
             this.damageGrenadeNUD = new System.Windows.Forms.NumericUpDown();
             this.damageSawnoff3NUD = new System.Windows.Forms.NumericUpDown();
@@ -82,78 +82,78 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageSilencedPistol3NUD = new System.Windows.Forms.NumericUpDown();
             this.damageSilencedPistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.damageSilencedPistol1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label5 = new System.Windows.Forms.Label();
+            this.damageSilencedPistolLabel = new System.Windows.Forms.Label();
             this.damageSilencedPistolNUD = new System.Windows.Forms.NumericUpDown();
-            this.label19 = new System.Windows.Forms.Label();
+            this.damageSawnoffLabel = new System.Windows.Forms.Label();
             this.damageShotgun2NUD = new System.Windows.Forms.NumericUpDown();
             this.damageShotgun1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label12 = new System.Windows.Forms.Label();
+            this.damageShotgunLabel = new System.Windows.Forms.Label();
             this.damageShotgunNUD = new System.Windows.Forms.NumericUpDown();
             this.damagePistolCop2NUD = new System.Windows.Forms.NumericUpDown();
             this.damagePistolCop1NUD = new System.Windows.Forms.NumericUpDown();
             this.damagePistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.damagePistol1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label7 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.damagePistolCopLabel = new System.Windows.Forms.Label();
+            this.damagePistolLabel = new System.Windows.Forms.Label();
             this.damagePistolNUD = new System.Windows.Forms.NumericUpDown();
             this.damagePistolCopNUD = new System.Windows.Forms.NumericUpDown();
-            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.rangeGroupBox = new System.Windows.Forms.GroupBox();
             this.showMaxRangeBtn = new System.Windows.Forms.Button();
             this.rangePistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.rangePistol1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label28 = new System.Windows.Forms.Label();
+            this.rangePistolLabel = new System.Windows.Forms.Label();
             this.rangePistolNUD = new System.Windows.Forms.NumericUpDown();
             this.showNormalRangeBtn = new System.Windows.Forms.Button();
             this.rangeSawnoff2NUD = new System.Windows.Forms.NumericUpDown();
             this.rangeSawnoff1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label10 = new System.Windows.Forms.Label();
+            this.rangeSawnoffLabel = new System.Windows.Forms.Label();
             this.rangeSawnoffNUD = new System.Windows.Forms.NumericUpDown();
             this.rangeEagle2NUD = new System.Windows.Forms.NumericUpDown();
             this.rangeEagle1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label11 = new System.Windows.Forms.Label();
+            this.rangeEagleLabel = new System.Windows.Forms.Label();
             this.rangeEagleNUD = new System.Windows.Forms.NumericUpDown();
             this.rangeSilentPistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.rangeSilentPistol1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label8 = new System.Windows.Forms.Label();
+            this.rangeSilentPistolLabel = new System.Windows.Forms.Label();
             this.rangeSilentPistolNUD = new System.Windows.Forms.NumericUpDown();
-            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.skillStatGroupBox = new System.Windows.Forms.GroupBox();
             this.showMinimumSkillBtn = new System.Windows.Forms.Button();
             this.showNormalSkillBtn = new System.Windows.Forms.Button();
-            this.label22 = new System.Windows.Forms.Label();
+            this.skillStatRifleLabel = new System.Windows.Forms.Label();
             this.skillStatRifle2NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatRifle1NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatRifleNUD = new System.Windows.Forms.NumericUpDown();
-            this.label21 = new System.Windows.Forms.Label();
+            this.skillStatAK47Label = new System.Windows.Forms.Label();
             this.skillStatAK472NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatAK471NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatAK47NUD = new System.Windows.Forms.NumericUpDown();
-            this.label18 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
+            this.skillStatM4Label = new System.Windows.Forms.Label();
+            this.skillStatMP5Label = new System.Windows.Forms.Label();
             this.skillStatMP52NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatM42NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatMP51NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatMP5NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatM41NUD = new System.Windows.Forms.NumericUpDown();
-            this.label16 = new System.Windows.Forms.Label();
+            this.skillStatEagleLabel = new System.Windows.Forms.Label();
             this.skillStatEagle2NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatM4NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatEagle1NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatEagleNUD = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
+            this.skillStatSilentPistolLabel = new System.Windows.Forms.Label();
             this.skillStatSilentPistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatSilentPistol1NUD = new System.Windows.Forms.NumericUpDown();
             this.skillStatSilentPistolNUD = new System.Windows.Forms.NumericUpDown();
             this.version103chkbox = new System.Windows.Forms.CheckBox();
             this.version30chkbox = new System.Windows.Forms.CheckBox();
-            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.damageCopsGroupBox = new System.Windows.Forms.GroupBox();
             this.damageUzi2NUD = new System.Windows.Forms.NumericUpDown();
             this.damageUzi1NUD = new System.Windows.Forms.NumericUpDown();
-            this.label31 = new System.Windows.Forms.Label();
+            this.damageUziLabel = new System.Windows.Forms.Label();
             this.damageUziNUD = new System.Windows.Forms.NumericUpDown();
             this.showNormalDamageCopsBtn = new System.Windows.Forms.Button();
             this.showZeroDamageBtn = new System.Windows.Forms.Button();
             this.showNormalClipBtn = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.clipGroupBox = new System.Windows.Forms.GroupBox();
             this.showMaxClipBtn = new System.Windows.Forms.Button();
             this.clipM42NUD = new System.Windows.Forms.NumericUpDown();
             this.clipM41NUD = new System.Windows.Forms.NumericUpDown();
@@ -164,23 +164,23 @@ namespace GTA_San_Andeas_PS2_Editor
             this.clipSilenced2NUD = new System.Windows.Forms.NumericUpDown();
             this.clipSilenced1NUD = new System.Windows.Forms.NumericUpDown();
             this.clipM4NUD = new System.Windows.Forms.NumericUpDown();
-            this.label29 = new System.Windows.Forms.Label();
+            this.clipM4Label = new System.Windows.Forms.Label();
             this.clipMP5NUD = new System.Windows.Forms.NumericUpDown();
-            this.label24 = new System.Windows.Forms.Label();
+            this.clipAK47Label = new System.Windows.Forms.Label();
             this.clipAK47NUD = new System.Windows.Forms.NumericUpDown();
-            this.label25 = new System.Windows.Forms.Label();
+            this.clipMP5Label = new System.Windows.Forms.Label();
             this.clipSawnoffNUD = new System.Windows.Forms.NumericUpDown();
-            this.label27 = new System.Windows.Forms.Label();
-            this.label26 = new System.Windows.Forms.Label();
+            this.clipSawnoffLabel = new System.Windows.Forms.Label();
+            this.clipSilencedLabel = new System.Windows.Forms.Label();
             this.clipSilencedNUD = new System.Windows.Forms.NumericUpDown();
-            this.label30 = new System.Windows.Forms.Label();
+            this.clipPistolLabel = new System.Windows.Forms.Label();
             this.clipPistolNUD = new System.Windows.Forms.NumericUpDown();
             this.clipPistol2NUD = new System.Windows.Forms.NumericUpDown();
             this.clipPistol1NUD = new System.Windows.Forms.NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.BMX3accelNUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMX2accelNUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMX1accelNUD)).BeginInit();
-            this.groupBox2.SuspendLayout();
+            this.vehicleGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccel2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccel1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMXtopSpeed4NUD)).BeginInit();
@@ -191,7 +191,7 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.BMXtopSpeed1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccelNUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCarAccelNUD)).BeginInit();
-            this.groupBox4.SuspendLayout();
+            this.damageGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.damageEagle3NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageCountry3NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageCountry2NUD)).BeginInit();
@@ -225,7 +225,7 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.damagePistol1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damagePistolNUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damagePistolCopNUD)).BeginInit();
-            this.groupBox5.SuspendLayout();
+            this.rangeGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistol2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistol1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistolNUD)).BeginInit();
@@ -238,7 +238,7 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistol2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistol1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistolNUD)).BeginInit();
-            this.groupBox7.SuspendLayout();
+            this.skillStatGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifle2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifle1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifleNUD)).BeginInit();
@@ -257,11 +257,11 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistol2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistol1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistolNUD)).BeginInit();
-            this.groupBox8.SuspendLayout();
+            this.damageCopsGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.damageUzi2NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageUzi1NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageUziNUD)).BeginInit();
-            this.groupBox1.SuspendLayout();
+            this.clipGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.clipM42NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.clipM41NUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.clipAK472NUD)).BeginInit();
@@ -358,32 +358,32 @@ namespace GTA_San_Andeas_PS2_Editor
             this.BMX1accelNUD.TabIndex = 0;
             this.BMX1accelNUD.ValueChanged += new System.EventHandler(this.BMX1accelNUD_ValueChanged);
             // 
-            // groupBox2
+            // vehicleGroupBox
             // 
-            this.groupBox2.Controls.Add(this.showNormalVehicleBtn);
-            this.groupBox2.Controls.Add(this.copCycleAccel2NUD);
-            this.groupBox2.Controls.Add(this.copCycleAccel1NUD);
-            this.groupBox2.Controls.Add(this.BMXtopSpeed4NUD);
-            this.groupBox2.Controls.Add(this.copCarAccel2NUD);
-            this.groupBox2.Controls.Add(this.BMXtopSpeed3NUD);
-            this.groupBox2.Controls.Add(this.copCarAccel1NUD);
-            this.groupBox2.Controls.Add(this.BMXtopSpeed2NUD);
-            this.groupBox2.Controls.Add(this.BMXtopSpeed1NUD);
-            this.groupBox2.Controls.Add(this.copCycleAccelNUD);
-            this.groupBox2.Controls.Add(this.label1);
-            this.groupBox2.Controls.Add(this.label4);
-            this.groupBox2.Controls.Add(this.BMX3accelNUD);
-            this.groupBox2.Controls.Add(this.copCarAccelNUD);
-            this.groupBox2.Controls.Add(this.BMX2accelNUD);
-            this.groupBox2.Controls.Add(this.BMX1accelNUD);
-            this.groupBox2.Controls.Add(this.label3);
-            this.groupBox2.Controls.Add(this.label15);
-            this.groupBox2.Location = new System.Drawing.Point(12, 74);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(247, 165);
-            this.groupBox2.TabIndex = 13;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Vehicle adjustments";
+            this.vehicleGroupBox.Controls.Add(this.showNormalVehicleBtn);
+            this.vehicleGroupBox.Controls.Add(this.copCycleAccel2NUD);
+            this.vehicleGroupBox.Controls.Add(this.copCycleAccel1NUD);
+            this.vehicleGroupBox.Controls.Add(this.BMXtopSpeed4NUD);
+            this.vehicleGroupBox.Controls.Add(this.copCarAccel2NUD);
+            this.vehicleGroupBox.Controls.Add(this.BMXtopSpeed3NUD);
+            this.vehicleGroupBox.Controls.Add(this.copCarAccel1NUD);
+            this.vehicleGroupBox.Controls.Add(this.BMXtopSpeed2NUD);
+            this.vehicleGroupBox.Controls.Add(this.BMXtopSpeed1NUD);
+            this.vehicleGroupBox.Controls.Add(this.copCycleAccelNUD);
+            this.vehicleGroupBox.Controls.Add(this.BMXaccelLabel);
+            this.vehicleGroupBox.Controls.Add(this.copCarAccelLabel);
+            this.vehicleGroupBox.Controls.Add(this.BMX3accelNUD);
+            this.vehicleGroupBox.Controls.Add(this.copCarAccelNUD);
+            this.vehicleGroupBox.Controls.Add(this.BMX2accelNUD);
+            this.vehicleGroupBox.Controls.Add(this.BMX1accelNUD);
+            this.vehicleGroupBox.Controls.Add(this.copCycleAccelLabel);
+            this.vehicleGroupBox.Controls.Add(this.BMXtopSpeedLabel);
+            this.vehicleGroupBox.Location = new System.Drawing.Point(12, 74);
+            this.vehicleGroupBox.Name = "vehicleGroupBox";
+            this.vehicleGroupBox.Size = new System.Drawing.Size(247, 165);
+            this.vehicleGroupBox.TabIndex = 13;
+            this.vehicleGroupBox.TabStop = false;
+            this.vehicleGroupBox.Text = "Vehicle adjustments";
             // 
             // showNormalVehicleBtn
             // 
@@ -523,23 +523,23 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.copCycleAccelNUD.ValueChanged += new System.EventHandler(this.copCycleAccelNUD_ValueChanged);
             // 
-            // label1
+            // BMXaccelLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(56, 23);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(91, 13);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "BMX acceleration";
+            this.BMXaccelLabel.AutoSize = true;
+            this.BMXaccelLabel.Location = new System.Drawing.Point(56, 23);
+            this.BMXaccelLabel.Name = "BMXaccelLabel";
+            this.BMXaccelLabel.Size = new System.Drawing.Size(91, 13);
+            this.BMXaccelLabel.TabIndex = 5;
+            this.BMXaccelLabel.Text = "BMX acceleration";
             // 
-            // label4
+            // copCarAccelLabel
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(56, 75);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(105, 13);
-            this.label4.TabIndex = 12;
-            this.label4.Text = "Cop car acceleration";
+            this.copCarAccelLabel.AutoSize = true;
+            this.copCarAccelLabel.Location = new System.Drawing.Point(56, 75);
+            this.copCarAccelLabel.Name = "copCarAccelLabel";
+            this.copCarAccelLabel.Size = new System.Drawing.Size(105, 13);
+            this.copCarAccelLabel.TabIndex = 12;
+            this.copCarAccelLabel.Text = "Cop car acceleration";
             // 
             // copCarAccelNUD
             // 
@@ -564,64 +564,64 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.copCarAccelNUD.ValueChanged += new System.EventHandler(this.copCarAccelNUD_ValueChanged);
             // 
-            // label3
+            // copCycleAccelLabel
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(56, 101);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(141, 13);
-            this.label3.TabIndex = 14;
-            this.label3.Text = "Cop motorcycle acceleration";
+            this.copCycleAccelLabel.AutoSize = true;
+            this.copCycleAccelLabel.Location = new System.Drawing.Point(56, 101);
+            this.copCycleAccelLabel.Name = "copCycleAccelLabel";
+            this.copCycleAccelLabel.Size = new System.Drawing.Size(141, 13);
+            this.copCycleAccelLabel.TabIndex = 14;
+            this.copCycleAccelLabel.Text = "Cop motorcycle acceleration";
             // 
-            // label15
+            // BMXtopSpeedLabel
             // 
-            this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(56, 49);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(115, 13);
-            this.label15.TabIndex = 15;
-            this.label15.Text = "BMX top speed (Km/h)";
+            this.BMXtopSpeedLabel.AutoSize = true;
+            this.BMXtopSpeedLabel.Location = new System.Drawing.Point(56, 49);
+            this.BMXtopSpeedLabel.Name = "BMXtopSpeedLabel";
+            this.BMXtopSpeedLabel.Size = new System.Drawing.Size(115, 13);
+            this.BMXtopSpeedLabel.TabIndex = 15;
+            this.BMXtopSpeedLabel.Text = "BMX top speed (Km/h)";
             // 
-            // groupBox4
+            // damageGroupBox
             // 
-            this.groupBox4.Controls.Add(this.damageEagle3NUD);
-            this.groupBox4.Controls.Add(this.showNormalDamageBtn);
-            this.groupBox4.Controls.Add(this.damageCountry3NUD);
-            this.groupBox4.Controls.Add(this.damageCountry2NUD);
-            this.groupBox4.Controls.Add(this.damageCountry1NUD);
-            this.groupBox4.Controls.Add(this.damageEagle2NUD);
-            this.groupBox4.Controls.Add(this.label20);
-            this.groupBox4.Controls.Add(this.damageCountryNUD);
-            this.groupBox4.Controls.Add(this.damageM43NUD);
-            this.groupBox4.Controls.Add(this.damageM42NUD);
-            this.groupBox4.Controls.Add(this.damageEagle1NUD);
-            this.groupBox4.Controls.Add(this.damageM41NUD);
-            this.groupBox4.Controls.Add(this.damageM4NUD);
-            this.groupBox4.Controls.Add(this.damageGrenade3NUD);
-            this.groupBox4.Controls.Add(this.damageGrenade2NUD);
-            this.groupBox4.Controls.Add(this.label9);
-            this.groupBox4.Controls.Add(this.label13);
-            this.groupBox4.Controls.Add(this.show999DamageBtn);
-            this.groupBox4.Controls.Add(this.damageGrenade1NUD);
-            this.groupBox4.Controls.Add(this.label14);
-            this.groupBox4.Controls.Add(this.damageEagleNUD);
-            this.groupBox4.Controls.Add(this.damageGrenadeNUD);
-            this.groupBox4.Controls.Add(this.damageSawnoff3NUD);
-            this.groupBox4.Controls.Add(this.damageSawnoff2NUD);
-            this.groupBox4.Controls.Add(this.damageSawnoff1NUD);
-            this.groupBox4.Controls.Add(this.damageSawnoffNUD);
-            this.groupBox4.Controls.Add(this.damageSilencedPistol3NUD);
-            this.groupBox4.Controls.Add(this.damageSilencedPistol2NUD);
-            this.groupBox4.Controls.Add(this.damageSilencedPistol1NUD);
-            this.groupBox4.Controls.Add(this.label5);
-            this.groupBox4.Controls.Add(this.damageSilencedPistolNUD);
-            this.groupBox4.Controls.Add(this.label19);
-            this.groupBox4.Location = new System.Drawing.Point(278, 74);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(275, 217);
-            this.groupBox4.TabIndex = 15;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Weapons that are mostly used by player";
+            this.damageGroupBox.Controls.Add(this.damageEagle3NUD);
+            this.damageGroupBox.Controls.Add(this.showNormalDamageBtn);
+            this.damageGroupBox.Controls.Add(this.damageCountry3NUD);
+            this.damageGroupBox.Controls.Add(this.damageCountry2NUD);
+            this.damageGroupBox.Controls.Add(this.damageCountry1NUD);
+            this.damageGroupBox.Controls.Add(this.damageEagle2NUD);
+            this.damageGroupBox.Controls.Add(this.damageCountryLabel);
+            this.damageGroupBox.Controls.Add(this.damageCountryNUD);
+            this.damageGroupBox.Controls.Add(this.damageM43NUD);
+            this.damageGroupBox.Controls.Add(this.damageM42NUD);
+            this.damageGroupBox.Controls.Add(this.damageEagle1NUD);
+            this.damageGroupBox.Controls.Add(this.damageM41NUD);
+            this.damageGroupBox.Controls.Add(this.damageM4NUD);
+            this.damageGroupBox.Controls.Add(this.damageGrenade3NUD);
+            this.damageGroupBox.Controls.Add(this.damageGrenade2NUD);
+            this.damageGroupBox.Controls.Add(this.damageEagleLabel);
+            this.damageGroupBox.Controls.Add(this.damageM4Label);
+            this.damageGroupBox.Controls.Add(this.show999DamageBtn);
+            this.damageGroupBox.Controls.Add(this.damageGrenade1NUD);
+            this.damageGroupBox.Controls.Add(this.damageGrenadeLabel);
+            this.damageGroupBox.Controls.Add(this.damageEagleNUD);
+            this.damageGroupBox.Controls.Add(this.damageGrenadeNUD);
+            this.damageGroupBox.Controls.Add(this.damageSawnoff3NUD);
+            this.damageGroupBox.Controls.Add(this.damageSawnoff2NUD);
+            this.damageGroupBox.Controls.Add(this.damageSawnoff1NUD);
+            this.damageGroupBox.Controls.Add(this.damageSawnoffNUD);
+            this.damageGroupBox.Controls.Add(this.damageSilencedPistol3NUD);
+            this.damageGroupBox.Controls.Add(this.damageSilencedPistol2NUD);
+            this.damageGroupBox.Controls.Add(this.damageSilencedPistol1NUD);
+            this.damageGroupBox.Controls.Add(this.damageSilencedPistolLabel);
+            this.damageGroupBox.Controls.Add(this.damageSilencedPistolNUD);
+            this.damageGroupBox.Controls.Add(this.damageSawnoffLabel);
+            this.damageGroupBox.Location = new System.Drawing.Point(278, 74);
+            this.damageGroupBox.Name = "damageGroupBox";
+            this.damageGroupBox.Size = new System.Drawing.Size(275, 217);
+            this.damageGroupBox.TabIndex = 15;
+            this.damageGroupBox.TabStop = false;
+            this.damageGroupBox.Text = "Weapons that are mostly used by player";
             // 
             // damageEagle3NUD
             // 
@@ -688,14 +688,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageEagle2NUD.TabIndex = 54;
             this.damageEagle2NUD.Visible = false;
             // 
-            // label20
+            // damageCountryLabel
             // 
-            this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(56, 127);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(108, 13);
-            this.label20.TabIndex = 46;
-            this.label20.Text = "Country Rifle damage";
+            this.damageCountryLabel.AutoSize = true;
+            this.damageCountryLabel.Location = new System.Drawing.Point(56, 127);
+            this.damageCountryLabel.Name = "damageCountryLabel";
+            this.damageCountryLabel.Size = new System.Drawing.Size(108, 13);
+            this.damageCountryLabel.TabIndex = 46;
+            this.damageCountryLabel.Text = "Country Rifle damage";
             // 
             // damageCountryNUD
             // 
@@ -789,23 +789,23 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageGrenade2NUD.TabIndex = 38;
             this.damageGrenade2NUD.Visible = false;
             // 
-            // label9
+            // damageEagleLabel
             // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(56, 49);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(109, 13);
-            this.label9.TabIndex = 52;
-            this.label9.Text = "Desert Eagle damage";
+            this.damageEagleLabel.AutoSize = true;
+            this.damageEagleLabel.Location = new System.Drawing.Point(56, 49);
+            this.damageEagleLabel.Name = "damageEagleLabel";
+            this.damageEagleLabel.Size = new System.Drawing.Size(109, 13);
+            this.damageEagleLabel.TabIndex = 52;
+            this.damageEagleLabel.Text = "Desert Eagle damage";
             // 
-            // label13
+            // damageM4Label
             // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(56, 101);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(63, 13);
-            this.label13.TabIndex = 31;
-            this.label13.Text = "M4 damage";
+            this.damageM4Label.AutoSize = true;
+            this.damageM4Label.Location = new System.Drawing.Point(56, 101);
+            this.damageM4Label.Name = "damageM4Label";
+            this.damageM4Label.Size = new System.Drawing.Size(63, 13);
+            this.damageM4Label.TabIndex = 31;
+            this.damageM4Label.Text = "M4 damage";
             // 
             // show999DamageBtn
             // 
@@ -828,14 +828,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageGrenade1NUD.TabIndex = 37;
             this.damageGrenade1NUD.Visible = false;
             // 
-            // label14
+            // damageGrenadeLabel
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(56, 153);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(89, 13);
-            this.label14.TabIndex = 36;
-            this.label14.Text = "Grenade damage";
+            this.damageGrenadeLabel.AutoSize = true;
+            this.damageGrenadeLabel.Location = new System.Drawing.Point(56, 153);
+            this.damageGrenadeLabel.Name = "damageGrenadeLabel";
+            this.damageGrenadeLabel.Size = new System.Drawing.Size(89, 13);
+            this.damageGrenadeLabel.TabIndex = 36;
+            this.damageGrenadeLabel.Text = "Grenade damage";
             // 
             // damageEagleNUD
             // 
@@ -942,14 +942,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageSilencedPistol1NUD.TabIndex = 21;
             this.damageSilencedPistol1NUD.Visible = false;
             // 
-            // label5
+            // damageSilencedPistolLabel
             // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(56, 23);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(117, 13);
-            this.label5.TabIndex = 20;
-            this.label5.Text = "Silenced Pistol damage";
+            this.damageSilencedPistolLabel.AutoSize = true;
+            this.damageSilencedPistolLabel.Location = new System.Drawing.Point(56, 23);
+            this.damageSilencedPistolLabel.Name = "damageSilencedPistolLabel";
+            this.damageSilencedPistolLabel.Size = new System.Drawing.Size(117, 13);
+            this.damageSilencedPistolLabel.TabIndex = 20;
+            this.damageSilencedPistolLabel.Text = "Silenced Pistol damage";
             // 
             // damageSilencedPistolNUD
             // 
@@ -964,14 +964,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageSilencedPistolNUD.TabIndex = 19;
             this.damageSilencedPistolNUD.ValueChanged += new System.EventHandler(this.damageSilencedPistolNUD_ValueChanged);
             // 
-            // label19
+            // damageSawnoffLabel
             // 
-            this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(56, 75);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(185, 13);
-            this.label19.TabIndex = 41;
-            this.label19.Text = "Sawn-off Shotgun damage (per pellet)";
+            this.damageSawnoffLabel.AutoSize = true;
+            this.damageSawnoffLabel.Location = new System.Drawing.Point(56, 75);
+            this.damageSawnoffLabel.Name = "damageSawnoffLabel";
+            this.damageSawnoffLabel.Size = new System.Drawing.Size(185, 13);
+            this.damageSawnoffLabel.TabIndex = 41;
+            this.damageSawnoffLabel.Text = "Sawn-off Shotgun damage (per pellet)";
             // 
             // damageShotgun2NUD
             // 
@@ -995,14 +995,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageShotgun1NUD.TabIndex = 26;
             this.damageShotgun1NUD.Visible = false;
             // 
-            // label12
+            // damageShotgunLabel
             // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(56, 75);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(88, 13);
-            this.label12.TabIndex = 25;
-            this.label12.Text = "Shotgun damage";
+            this.damageShotgunLabel.AutoSize = true;
+            this.damageShotgunLabel.Location = new System.Drawing.Point(56, 75);
+            this.damageShotgunLabel.Name = "damageShotgunLabel";
+            this.damageShotgunLabel.Size = new System.Drawing.Size(88, 13);
+            this.damageShotgunLabel.TabIndex = 25;
+            this.damageShotgunLabel.Text = "Shotgun damage";
             // 
             // damageShotgunNUD
             // 
@@ -1061,23 +1061,23 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damagePistol1NUD.TabIndex = 14;
             this.damagePistol1NUD.Visible = false;
             // 
-            // label7
+            // damagePistolCopLabel
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(56, 23);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(95, 13);
-            this.label7.TabIndex = 11;
-            this.label7.Text = "Cop Pistol damage";
+            this.damagePistolCopLabel.AutoSize = true;
+            this.damagePistolCopLabel.Location = new System.Drawing.Point(56, 23);
+            this.damagePistolCopLabel.Name = "damagePistolCopLabel";
+            this.damagePistolCopLabel.Size = new System.Drawing.Size(95, 13);
+            this.damagePistolCopLabel.TabIndex = 11;
+            this.damagePistolCopLabel.Text = "Cop Pistol damage";
             // 
-            // label6
+            // damagePistolLabel
             // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(56, 49);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(73, 13);
-            this.label6.TabIndex = 9;
-            this.label6.Text = "Pistol damage";
+            this.damagePistolLabel.AutoSize = true;
+            this.damagePistolLabel.Location = new System.Drawing.Point(56, 49);
+            this.damagePistolLabel.Name = "damagePistolLabel";
+            this.damagePistolLabel.Size = new System.Drawing.Size(73, 13);
+            this.damagePistolLabel.TabIndex = 9;
+            this.damagePistolLabel.Text = "Pistol damage";
             // 
             // damagePistolNUD
             // 
@@ -1105,32 +1105,32 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damagePistolCopNUD.TabIndex = 10;
             this.damagePistolCopNUD.ValueChanged += new System.EventHandler(this.damagePistolCopNUD_ValueChanged);
             // 
-            // groupBox5
+            // rangeGroupBox
             // 
-            this.groupBox5.Controls.Add(this.showMaxRangeBtn);
-            this.groupBox5.Controls.Add(this.rangePistol2NUD);
-            this.groupBox5.Controls.Add(this.rangePistol1NUD);
-            this.groupBox5.Controls.Add(this.label28);
-            this.groupBox5.Controls.Add(this.rangePistolNUD);
-            this.groupBox5.Controls.Add(this.showNormalRangeBtn);
-            this.groupBox5.Controls.Add(this.rangeSawnoff2NUD);
-            this.groupBox5.Controls.Add(this.rangeSawnoff1NUD);
-            this.groupBox5.Controls.Add(this.label10);
-            this.groupBox5.Controls.Add(this.rangeSawnoffNUD);
-            this.groupBox5.Controls.Add(this.rangeEagle2NUD);
-            this.groupBox5.Controls.Add(this.rangeEagle1NUD);
-            this.groupBox5.Controls.Add(this.label11);
-            this.groupBox5.Controls.Add(this.rangeEagleNUD);
-            this.groupBox5.Controls.Add(this.rangeSilentPistol2NUD);
-            this.groupBox5.Controls.Add(this.rangeSilentPistol1NUD);
-            this.groupBox5.Controls.Add(this.label8);
-            this.groupBox5.Controls.Add(this.rangeSilentPistolNUD);
-            this.groupBox5.Location = new System.Drawing.Point(572, 300);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(232, 167);
-            this.groupBox5.TabIndex = 16;
-            this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "Weapon/Target range";
+            this.rangeGroupBox.Controls.Add(this.showMaxRangeBtn);
+            this.rangeGroupBox.Controls.Add(this.rangePistol2NUD);
+            this.rangeGroupBox.Controls.Add(this.rangePistol1NUD);
+            this.rangeGroupBox.Controls.Add(this.rangePistolLabel);
+            this.rangeGroupBox.Controls.Add(this.rangePistolNUD);
+            this.rangeGroupBox.Controls.Add(this.showNormalRangeBtn);
+            this.rangeGroupBox.Controls.Add(this.rangeSawnoff2NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeSawnoff1NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeSawnoffLabel);
+            this.rangeGroupBox.Controls.Add(this.rangeSawnoffNUD);
+            this.rangeGroupBox.Controls.Add(this.rangeEagle2NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeEagle1NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeEagleLabel);
+            this.rangeGroupBox.Controls.Add(this.rangeEagleNUD);
+            this.rangeGroupBox.Controls.Add(this.rangeSilentPistol2NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeSilentPistol1NUD);
+            this.rangeGroupBox.Controls.Add(this.rangeSilentPistolLabel);
+            this.rangeGroupBox.Controls.Add(this.rangeSilentPistolNUD);
+            this.rangeGroupBox.Location = new System.Drawing.Point(572, 300);
+            this.rangeGroupBox.Name = "rangeGroupBox";
+            this.rangeGroupBox.Size = new System.Drawing.Size(232, 167);
+            this.rangeGroupBox.TabIndex = 16;
+            this.rangeGroupBox.TabStop = false;
+            this.rangeGroupBox.Text = "Weapon/Target range";
             // 
             // showMaxRangeBtn
             // 
@@ -1164,14 +1164,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.rangePistol1NUD.TabIndex = 54;
             this.rangePistol1NUD.Visible = false;
             // 
-            // label28
+            // rangePistolLabel
             // 
-            this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(56, 23);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(32, 13);
-            this.label28.TabIndex = 53;
-            this.label28.Text = "Pistol";
+            this.rangePistolLabel.AutoSize = true;
+            this.rangePistolLabel.Location = new System.Drawing.Point(56, 23);
+            this.rangePistolLabel.Name = "rangePistolLabel";
+            this.rangePistolLabel.Size = new System.Drawing.Size(32, 13);
+            this.rangePistolLabel.TabIndex = 53;
+            this.rangePistolLabel.Text = "Pistol";
             // 
             // rangePistolNUD
             // 
@@ -1218,14 +1218,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.rangeSawnoff1NUD.TabIndex = 49;
             this.rangeSawnoff1NUD.Visible = false;
             // 
-            // label10
+            // rangeSawnoffLabel
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(56, 101);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(92, 13);
-            this.label10.TabIndex = 48;
-            this.label10.Text = "Sawn-off Shotgun";
+            this.rangeSawnoffLabel.AutoSize = true;
+            this.rangeSawnoffLabel.Location = new System.Drawing.Point(56, 101);
+            this.rangeSawnoffLabel.Name = "rangeSawnoffLabel";
+            this.rangeSawnoffLabel.Size = new System.Drawing.Size(92, 13);
+            this.rangeSawnoffLabel.TabIndex = 48;
+            this.rangeSawnoffLabel.Text = "Sawn-off Shotgun";
             // 
             // rangeSawnoffNUD
             // 
@@ -1262,14 +1262,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.rangeEagle1NUD.TabIndex = 45;
             this.rangeEagle1NUD.Visible = false;
             // 
-            // label11
+            // rangeEagleLabel
             // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(56, 75);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(68, 13);
-            this.label11.TabIndex = 44;
-            this.label11.Text = "Desert Eagle";
+            this.rangeEagleLabel.AutoSize = true;
+            this.rangeEagleLabel.Location = new System.Drawing.Point(56, 75);
+            this.rangeEagleLabel.Name = "rangeEagleLabel";
+            this.rangeEagleLabel.Size = new System.Drawing.Size(68, 13);
+            this.rangeEagleLabel.TabIndex = 44;
+            this.rangeEagleLabel.Text = "Desert Eagle";
             // 
             // rangeEagleNUD
             // 
@@ -1306,14 +1306,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.rangeSilentPistol1NUD.TabIndex = 41;
             this.rangeSilentPistol1NUD.Visible = false;
             // 
-            // label8
+            // rangeSilentPistolLabel
             // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(56, 49);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(76, 13);
-            this.label8.TabIndex = 40;
-            this.label8.Text = "Silenced Pistol";
+            this.rangeSilentPistolLabel.AutoSize = true;
+            this.rangeSilentPistolLabel.Location = new System.Drawing.Point(56, 49);
+            this.rangeSilentPistolLabel.Name = "rangeSilentPistolLabel";
+            this.rangeSilentPistolLabel.Size = new System.Drawing.Size(76, 13);
+            this.rangeSilentPistolLabel.TabIndex = 40;
+            this.rangeSilentPistolLabel.Text = "Silenced Pistol";
             // 
             // rangeSilentPistolNUD
             // 
@@ -1328,40 +1328,40 @@ namespace GTA_San_Andeas_PS2_Editor
             this.rangeSilentPistolNUD.TabIndex = 39;
             this.rangeSilentPistolNUD.ValueChanged += new System.EventHandler(this.rangeSilentPistolNUD_ValueChanged);
             // 
-            // groupBox7
+            // skillStatGroupBox
             // 
-            this.groupBox7.Controls.Add(this.showMinimumSkillBtn);
-            this.groupBox7.Controls.Add(this.showNormalSkillBtn);
-            this.groupBox7.Controls.Add(this.label22);
-            this.groupBox7.Controls.Add(this.skillStatRifle2NUD);
-            this.groupBox7.Controls.Add(this.skillStatRifle1NUD);
-            this.groupBox7.Controls.Add(this.skillStatRifleNUD);
-            this.groupBox7.Controls.Add(this.label21);
-            this.groupBox7.Controls.Add(this.skillStatAK472NUD);
-            this.groupBox7.Controls.Add(this.skillStatAK471NUD);
-            this.groupBox7.Controls.Add(this.skillStatAK47NUD);
-            this.groupBox7.Controls.Add(this.label18);
-            this.groupBox7.Controls.Add(this.label17);
-            this.groupBox7.Controls.Add(this.skillStatMP52NUD);
-            this.groupBox7.Controls.Add(this.skillStatM42NUD);
-            this.groupBox7.Controls.Add(this.skillStatMP51NUD);
-            this.groupBox7.Controls.Add(this.skillStatMP5NUD);
-            this.groupBox7.Controls.Add(this.skillStatM41NUD);
-            this.groupBox7.Controls.Add(this.label16);
-            this.groupBox7.Controls.Add(this.skillStatEagle2NUD);
-            this.groupBox7.Controls.Add(this.skillStatM4NUD);
-            this.groupBox7.Controls.Add(this.skillStatEagle1NUD);
-            this.groupBox7.Controls.Add(this.skillStatEagleNUD);
-            this.groupBox7.Controls.Add(this.label2);
-            this.groupBox7.Controls.Add(this.skillStatSilentPistol2NUD);
-            this.groupBox7.Controls.Add(this.skillStatSilentPistol1NUD);
-            this.groupBox7.Controls.Add(this.skillStatSilentPistolNUD);
-            this.groupBox7.Location = new System.Drawing.Point(12, 250);
-            this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(247, 217);
-            this.groupBox7.TabIndex = 18;
-            this.groupBox7.TabStop = false;
-            this.groupBox7.Text = "Accurate shots fired before skill/stat increases";
+            this.skillStatGroupBox.Controls.Add(this.showMinimumSkillBtn);
+            this.skillStatGroupBox.Controls.Add(this.showNormalSkillBtn);
+            this.skillStatGroupBox.Controls.Add(this.skillStatRifleLabel);
+            this.skillStatGroupBox.Controls.Add(this.skillStatRifle2NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatRifle1NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatRifleNUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatAK47Label);
+            this.skillStatGroupBox.Controls.Add(this.skillStatAK472NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatAK471NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatAK47NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatM4Label);
+            this.skillStatGroupBox.Controls.Add(this.skillStatMP5Label);
+            this.skillStatGroupBox.Controls.Add(this.skillStatMP52NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatM42NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatMP51NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatMP5NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatM41NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatEagleLabel);
+            this.skillStatGroupBox.Controls.Add(this.skillStatEagle2NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatM4NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatEagle1NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatEagleNUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatSilentPistolLabel);
+            this.skillStatGroupBox.Controls.Add(this.skillStatSilentPistol2NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatSilentPistol1NUD);
+            this.skillStatGroupBox.Controls.Add(this.skillStatSilentPistolNUD);
+            this.skillStatGroupBox.Location = new System.Drawing.Point(12, 250);
+            this.skillStatGroupBox.Name = "skillStatGroupBox";
+            this.skillStatGroupBox.Size = new System.Drawing.Size(247, 217);
+            this.skillStatGroupBox.TabIndex = 18;
+            this.skillStatGroupBox.TabStop = false;
+            this.skillStatGroupBox.Text = "Accurate shots fired before skill/stat increases";
             // 
             // showMinimumSkillBtn
             // 
@@ -1383,14 +1383,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.showNormalSkillBtn.UseVisualStyleBackColor = true;
             this.showNormalSkillBtn.Click += new System.EventHandler(this.showNormalSkillBtn_Click);
             // 
-            // label22
+            // skillStatRifleLabel
             // 
-            this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(56, 153);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(102, 13);
-            this.label22.TabIndex = 30;
-            this.label22.Text = "Sniper/Country Rifle";
+            this.skillStatRifleLabel.AutoSize = true;
+            this.skillStatRifleLabel.Location = new System.Drawing.Point(56, 153);
+            this.skillStatRifleLabel.Name = "skillStatRifleLabel";
+            this.skillStatRifleLabel.Size = new System.Drawing.Size(102, 13);
+            this.skillStatRifleLabel.TabIndex = 30;
+            this.skillStatRifleLabel.Text = "Sniper/Country Rifle";
             // 
             // skillStatRifle2NUD
             // 
@@ -1437,14 +1437,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.skillStatRifleNUD.ValueChanged += new System.EventHandler(this.skillStatRifleNUD_ValueChanged);
             // 
-            // label21
+            // skillStatAK47Label
             // 
-            this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(56, 101);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(33, 13);
-            this.label21.TabIndex = 26;
-            this.label21.Text = "AK47";
+            this.skillStatAK47Label.AutoSize = true;
+            this.skillStatAK47Label.Location = new System.Drawing.Point(56, 101);
+            this.skillStatAK47Label.Name = "skillStatAK47Label";
+            this.skillStatAK47Label.Size = new System.Drawing.Size(33, 13);
+            this.skillStatAK47Label.TabIndex = 26;
+            this.skillStatAK47Label.Text = "AK47";
             // 
             // skillStatAK472NUD
             // 
@@ -1491,23 +1491,23 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.skillStatAK47NUD.ValueChanged += new System.EventHandler(this.skillStatAK47NUD_ValueChanged);
             // 
-            // label18
+            // skillStatM4Label
             // 
-            this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(56, 127);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(22, 13);
-            this.label18.TabIndex = 22;
-            this.label18.Text = "M4";
+            this.skillStatM4Label.AutoSize = true;
+            this.skillStatM4Label.Location = new System.Drawing.Point(56, 127);
+            this.skillStatM4Label.Name = "skillStatM4Label";
+            this.skillStatM4Label.Size = new System.Drawing.Size(22, 13);
+            this.skillStatM4Label.TabIndex = 22;
+            this.skillStatM4Label.Text = "M4";
             // 
-            // label17
+            // skillStatMP5Label
             // 
-            this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(56, 75);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(29, 13);
-            this.label17.TabIndex = 17;
-            this.label17.Text = "MP5";
+            this.skillStatMP5Label.AutoSize = true;
+            this.skillStatMP5Label.Location = new System.Drawing.Point(56, 75);
+            this.skillStatMP5Label.Name = "skillStatMP5Label";
+            this.skillStatMP5Label.Size = new System.Drawing.Size(29, 13);
+            this.skillStatMP5Label.TabIndex = 17;
+            this.skillStatMP5Label.Text = "MP5";
             // 
             // skillStatMP52NUD
             // 
@@ -1586,14 +1586,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.skillStatM41NUD.TabIndex = 19;
             this.skillStatM41NUD.Visible = false;
             // 
-            // label16
+            // skillStatEagleLabel
             // 
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(56, 49);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(68, 13);
-            this.label16.TabIndex = 13;
-            this.label16.Text = "Desert Eagle";
+            this.skillStatEagleLabel.AutoSize = true;
+            this.skillStatEagleLabel.Location = new System.Drawing.Point(56, 49);
+            this.skillStatEagleLabel.Name = "skillStatEagleLabel";
+            this.skillStatEagleLabel.Size = new System.Drawing.Size(68, 13);
+            this.skillStatEagleLabel.TabIndex = 13;
+            this.skillStatEagleLabel.Text = "Desert Eagle";
             // 
             // skillStatEagle2NUD
             // 
@@ -1663,14 +1663,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.skillStatEagleNUD.ValueChanged += new System.EventHandler(this.skillStatEagleNUD_ValueChanged);
             // 
-            // label2
+            // skillStatSilentPistolLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(56, 23);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(76, 13);
-            this.label2.TabIndex = 9;
-            this.label2.Text = "Silenced Pistol";
+            this.skillStatSilentPistolLabel.AutoSize = true;
+            this.skillStatSilentPistolLabel.Location = new System.Drawing.Point(56, 23);
+            this.skillStatSilentPistolLabel.Name = "skillStatSilentPistolLabel";
+            this.skillStatSilentPistolLabel.Size = new System.Drawing.Size(76, 13);
+            this.skillStatSilentPistolLabel.TabIndex = 9;
+            this.skillStatSilentPistolLabel.Text = "Silenced Pistol";
             // 
             // skillStatSilentPistol2NUD
             // 
@@ -1739,32 +1739,32 @@ namespace GTA_San_Andeas_PS2_Editor
             this.version30chkbox.Text = "Version 3.0";
             this.version30chkbox.UseVisualStyleBackColor = true;
             // 
-            // groupBox8
+            // damageCopsGroupBox
             // 
-            this.groupBox8.Controls.Add(this.damagePistol2NUD);
-            this.groupBox8.Controls.Add(this.damagePistolCop2NUD);
-            this.groupBox8.Controls.Add(this.damageUzi2NUD);
-            this.groupBox8.Controls.Add(this.damageUzi1NUD);
-            this.groupBox8.Controls.Add(this.label31);
-            this.groupBox8.Controls.Add(this.damageUziNUD);
-            this.groupBox8.Controls.Add(this.showNormalDamageCopsBtn);
-            this.groupBox8.Controls.Add(this.showZeroDamageBtn);
-            this.groupBox8.Controls.Add(this.damageShotgun2NUD);
-            this.groupBox8.Controls.Add(this.label6);
-            this.groupBox8.Controls.Add(this.damageShotgun1NUD);
-            this.groupBox8.Controls.Add(this.damagePistolNUD);
-            this.groupBox8.Controls.Add(this.label12);
-            this.groupBox8.Controls.Add(this.damagePistol1NUD);
-            this.groupBox8.Controls.Add(this.damageShotgunNUD);
-            this.groupBox8.Controls.Add(this.damagePistolCopNUD);
-            this.groupBox8.Controls.Add(this.label7);
-            this.groupBox8.Controls.Add(this.damagePistolCop1NUD);
-            this.groupBox8.Location = new System.Drawing.Point(278, 300);
-            this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(275, 167);
-            this.groupBox8.TabIndex = 22;
-            this.groupBox8.TabStop = false;
-            this.groupBox8.Text = "Weapons that are often used by cops/gangs";
+            this.damageCopsGroupBox.Controls.Add(this.damagePistol2NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolCop2NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damageUzi2NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damageUzi1NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damageUziLabel);
+            this.damageCopsGroupBox.Controls.Add(this.damageUziNUD);
+            this.damageCopsGroupBox.Controls.Add(this.showNormalDamageCopsBtn);
+            this.damageCopsGroupBox.Controls.Add(this.showZeroDamageBtn);
+            this.damageCopsGroupBox.Controls.Add(this.damageShotgun2NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolLabel);
+            this.damageCopsGroupBox.Controls.Add(this.damageShotgun1NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolNUD);
+            this.damageCopsGroupBox.Controls.Add(this.damageShotgunLabel);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistol1NUD);
+            this.damageCopsGroupBox.Controls.Add(this.damageShotgunNUD);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolCopNUD);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolCopLabel);
+            this.damageCopsGroupBox.Controls.Add(this.damagePistolCop1NUD);
+            this.damageCopsGroupBox.Location = new System.Drawing.Point(278, 300);
+            this.damageCopsGroupBox.Name = "damageCopsGroupBox";
+            this.damageCopsGroupBox.Size = new System.Drawing.Size(275, 167);
+            this.damageCopsGroupBox.TabIndex = 22;
+            this.damageCopsGroupBox.TabStop = false;
+            this.damageCopsGroupBox.Text = "Weapons that are often used by cops/gangs";
             // 
             // damageUzi2NUD
             // 
@@ -1788,14 +1788,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.damageUzi1NUD.TabIndex = 33;
             this.damageUzi1NUD.Visible = false;
             // 
-            // label31
+            // damageUziLabel
             // 
-            this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(56, 101);
-            this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(92, 13);
-            this.label31.TabIndex = 32;
-            this.label31.Text = "Micro Uzi damage";
+            this.damageUziLabel.AutoSize = true;
+            this.damageUziLabel.Location = new System.Drawing.Point(56, 101);
+            this.damageUziLabel.Name = "damageUziLabel";
+            this.damageUziLabel.Size = new System.Drawing.Size(92, 13);
+            this.damageUziLabel.TabIndex = 32;
+            this.damageUziLabel.Text = "Micro Uzi damage";
             // 
             // damageUziNUD
             // 
@@ -1840,38 +1840,38 @@ namespace GTA_San_Andeas_PS2_Editor
             this.showNormalClipBtn.UseVisualStyleBackColor = true;
             this.showNormalClipBtn.Click += new System.EventHandler(this.showNormalClipBtn_Click);
             // 
-            // groupBox1
+            // clipGroupBox
             // 
-            this.groupBox1.Controls.Add(this.showMaxClipBtn);
-            this.groupBox1.Controls.Add(this.clipM42NUD);
-            this.groupBox1.Controls.Add(this.clipM41NUD);
-            this.groupBox1.Controls.Add(this.clipAK472NUD);
-            this.groupBox1.Controls.Add(this.clipAK471NUD);
-            this.groupBox1.Controls.Add(this.clipMP52NUD);
-            this.groupBox1.Controls.Add(this.clipMP51NUD);
-            this.groupBox1.Controls.Add(this.clipSilenced2NUD);
-            this.groupBox1.Controls.Add(this.clipSilenced1NUD);
-            this.groupBox1.Controls.Add(this.clipM4NUD);
-            this.groupBox1.Controls.Add(this.label29);
-            this.groupBox1.Controls.Add(this.clipMP5NUD);
-            this.groupBox1.Controls.Add(this.label24);
-            this.groupBox1.Controls.Add(this.clipAK47NUD);
-            this.groupBox1.Controls.Add(this.label25);
-            this.groupBox1.Controls.Add(this.showNormalClipBtn);
-            this.groupBox1.Controls.Add(this.clipSawnoffNUD);
-            this.groupBox1.Controls.Add(this.label27);
-            this.groupBox1.Controls.Add(this.label26);
-            this.groupBox1.Controls.Add(this.clipSilencedNUD);
-            this.groupBox1.Controls.Add(this.label30);
-            this.groupBox1.Controls.Add(this.clipPistolNUD);
-            this.groupBox1.Controls.Add(this.clipPistol2NUD);
-            this.groupBox1.Controls.Add(this.clipPistol1NUD);
-            this.groupBox1.Location = new System.Drawing.Point(572, 74);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(232, 217);
-            this.groupBox1.TabIndex = 23;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Ammo clip size";
+            this.clipGroupBox.Controls.Add(this.showMaxClipBtn);
+            this.clipGroupBox.Controls.Add(this.clipM42NUD);
+            this.clipGroupBox.Controls.Add(this.clipM41NUD);
+            this.clipGroupBox.Controls.Add(this.clipAK472NUD);
+            this.clipGroupBox.Controls.Add(this.clipAK471NUD);
+            this.clipGroupBox.Controls.Add(this.clipMP52NUD);
+            this.clipGroupBox.Controls.Add(this.clipMP51NUD);
+            this.clipGroupBox.Controls.Add(this.clipSilenced2NUD);
+            this.clipGroupBox.Controls.Add(this.clipSilenced1NUD);
+            this.clipGroupBox.Controls.Add(this.clipM4NUD);
+            this.clipGroupBox.Controls.Add(this.clipM4Label);
+            this.clipGroupBox.Controls.Add(this.clipMP5NUD);
+            this.clipGroupBox.Controls.Add(this.clipAK47Label);
+            this.clipGroupBox.Controls.Add(this.clipAK47NUD);
+            this.clipGroupBox.Controls.Add(this.clipMP5Label);
+            this.clipGroupBox.Controls.Add(this.showNormalClipBtn);
+            this.clipGroupBox.Controls.Add(this.clipSawnoffNUD);
+            this.clipGroupBox.Controls.Add(this.clipSawnoffLabel);
+            this.clipGroupBox.Controls.Add(this.clipSilencedLabel);
+            this.clipGroupBox.Controls.Add(this.clipSilencedNUD);
+            this.clipGroupBox.Controls.Add(this.clipPistolLabel);
+            this.clipGroupBox.Controls.Add(this.clipPistolNUD);
+            this.clipGroupBox.Controls.Add(this.clipPistol2NUD);
+            this.clipGroupBox.Controls.Add(this.clipPistol1NUD);
+            this.clipGroupBox.Location = new System.Drawing.Point(572, 74);
+            this.clipGroupBox.Name = "clipGroupBox";
+            this.clipGroupBox.Size = new System.Drawing.Size(232, 217);
+            this.clipGroupBox.TabIndex = 23;
+            this.clipGroupBox.TabStop = false;
+            this.clipGroupBox.Text = "Ammo clip size";
             // 
             // showMaxClipBtn
             // 
@@ -1994,14 +1994,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.clipM4NUD.ValueChanged += new System.EventHandler(this.clipM4NUD_ValueChanged);
             // 
-            // label29
+            // clipM4Label
             // 
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(56, 155);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(22, 13);
-            this.label29.TabIndex = 46;
-            this.label29.Text = "M4";
+            this.clipM4Label.AutoSize = true;
+            this.clipM4Label.Location = new System.Drawing.Point(56, 155);
+            this.clipM4Label.Name = "clipM4Label";
+            this.clipM4Label.Size = new System.Drawing.Size(22, 13);
+            this.clipM4Label.TabIndex = 46;
+            this.clipM4Label.Text = "M4";
             // 
             // clipMP5NUD
             // 
@@ -2026,14 +2026,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.clipMP5NUD.ValueChanged += new System.EventHandler(this.clipMP5NUD_ValueChanged);
             // 
-            // label24
+            // clipAK47Label
             // 
-            this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(56, 129);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(33, 13);
-            this.label24.TabIndex = 44;
-            this.label24.Text = "AK47";
+            this.clipAK47Label.AutoSize = true;
+            this.clipAK47Label.Location = new System.Drawing.Point(56, 129);
+            this.clipAK47Label.Name = "clipAK47Label";
+            this.clipAK47Label.Size = new System.Drawing.Size(33, 13);
+            this.clipAK47Label.TabIndex = 44;
+            this.clipAK47Label.Text = "AK47";
             // 
             // clipAK47NUD
             // 
@@ -2058,14 +2058,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.clipAK47NUD.ValueChanged += new System.EventHandler(this.clipAK47NUD_ValueChanged);
             // 
-            // label25
+            // clipMP5Label
             // 
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(56, 101);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(29, 13);
-            this.label25.TabIndex = 42;
-            this.label25.Text = "MP5";
+            this.clipMP5Label.AutoSize = true;
+            this.clipMP5Label.Location = new System.Drawing.Point(56, 101);
+            this.clipMP5Label.Name = "clipMP5Label";
+            this.clipMP5Label.Size = new System.Drawing.Size(29, 13);
+            this.clipMP5Label.TabIndex = 42;
+            this.clipMP5Label.Text = "MP5";
             // 
             // clipSawnoffNUD
             // 
@@ -2089,23 +2089,23 @@ namespace GTA_San_Andeas_PS2_Editor
             0,
             0});
             // 
-            // label27
+            // clipSawnoffLabel
             // 
-            this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(56, 75);
-            this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(92, 13);
-            this.label27.TabIndex = 37;
-            this.label27.Text = "Sawn-off Shotgun";
+            this.clipSawnoffLabel.AutoSize = true;
+            this.clipSawnoffLabel.Location = new System.Drawing.Point(56, 75);
+            this.clipSawnoffLabel.Name = "clipSawnoffLabel";
+            this.clipSawnoffLabel.Size = new System.Drawing.Size(92, 13);
+            this.clipSawnoffLabel.TabIndex = 37;
+            this.clipSawnoffLabel.Text = "Sawn-off Shotgun";
             // 
-            // label26
+            // clipSilencedLabel
             // 
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(56, 49);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(76, 13);
-            this.label26.TabIndex = 35;
-            this.label26.Text = "Silenced Pistol";
+            this.clipSilencedLabel.AutoSize = true;
+            this.clipSilencedLabel.Location = new System.Drawing.Point(56, 49);
+            this.clipSilencedLabel.Name = "clipSilencedLabel";
+            this.clipSilencedLabel.Size = new System.Drawing.Size(76, 13);
+            this.clipSilencedLabel.TabIndex = 35;
+            this.clipSilencedLabel.Text = "Silenced Pistol";
             // 
             // clipSilencedNUD
             // 
@@ -2130,14 +2130,14 @@ namespace GTA_San_Andeas_PS2_Editor
             0});
             this.clipSilencedNUD.ValueChanged += new System.EventHandler(this.clipSilencedNUD_ValueChanged);
             // 
-            // label30
+            // clipPistolLabel
             // 
-            this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(56, 23);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(32, 13);
-            this.label30.TabIndex = 20;
-            this.label30.Text = "Pistol";
+            this.clipPistolLabel.AutoSize = true;
+            this.clipPistolLabel.Location = new System.Drawing.Point(56, 23);
+            this.clipPistolLabel.Name = "clipPistolLabel";
+            this.clipPistolLabel.Size = new System.Drawing.Size(32, 13);
+            this.clipPistolLabel.TabIndex = 20;
+            this.clipPistolLabel.Text = "Pistol";
             // 
             // clipPistolNUD
             // 
@@ -2189,14 +2189,14 @@ namespace GTA_San_Andeas_PS2_Editor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(817, 541);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.groupBox8);
+            this.Controls.Add(this.clipGroupBox);
+            this.Controls.Add(this.damageCopsGroupBox);
             this.Controls.Add(this.version30chkbox);
             this.Controls.Add(this.version103chkbox);
-            this.Controls.Add(this.groupBox7);
-            this.Controls.Add(this.groupBox5);
-            this.Controls.Add(this.groupBox4);
-            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.skillStatGroupBox);
+            this.Controls.Add(this.rangeGroupBox);
+            this.Controls.Add(this.damageGroupBox);
+            this.Controls.Add(this.vehicleGroupBox);
             this.Controls.Add(this.helpBtn);
             this.Controls.Add(this.Patch);
             this.Controls.Add(this.pathTextBox);
@@ -2208,8 +2208,8 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.BMX3accelNUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMX2accelNUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMX1accelNUD)).EndInit();
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
+            this.vehicleGroupBox.ResumeLayout(false);
+            this.vehicleGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccel2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccel1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BMXtopSpeed4NUD)).EndInit();
@@ -2220,8 +2220,8 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.BMXtopSpeed1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCycleAccelNUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.copCarAccelNUD)).EndInit();
-            this.groupBox4.ResumeLayout(false);
-            this.groupBox4.PerformLayout();
+            this.damageGroupBox.ResumeLayout(false);
+            this.damageGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.damageEagle3NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageCountry3NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageCountry2NUD)).EndInit();
@@ -2255,8 +2255,8 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.damagePistol1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damagePistolNUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damagePistolCopNUD)).EndInit();
-            this.groupBox5.ResumeLayout(false);
-            this.groupBox5.PerformLayout();
+            this.rangeGroupBox.ResumeLayout(false);
+            this.rangeGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistol2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistol1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangePistolNUD)).EndInit();
@@ -2269,8 +2269,8 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistol2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistol1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rangeSilentPistolNUD)).EndInit();
-            this.groupBox7.ResumeLayout(false);
-            this.groupBox7.PerformLayout();
+            this.skillStatGroupBox.ResumeLayout(false);
+            this.skillStatGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifle2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifle1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatRifleNUD)).EndInit();
@@ -2289,13 +2289,13 @@ namespace GTA_San_Andeas_PS2_Editor
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistol2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistol1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.skillStatSilentPistolNUD)).EndInit();
-            this.groupBox8.ResumeLayout(false);
-            this.groupBox8.PerformLayout();
+            this.damageCopsGroupBox.ResumeLayout(false);
+            this.damageCopsGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.damageUzi2NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageUzi1NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.damageUziNUD)).EndInit();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.clipGroupBox.ResumeLayout(false);
+            this.clipGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.clipM42NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clipM41NUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clipAK472NUD)).EndInit();
