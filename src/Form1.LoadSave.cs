@@ -30,7 +30,7 @@ namespace GTA_San_Andeas_PS2_Editor
 
             // The file is opened for reading only, and the using block closes it before the digit
             // controls below are filled.
-            using (BinaryReader br = new BinaryReader(File.OpenRead($"{ofd.FileName}")))
+            using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
                 // Both supported releases keep their id at this one offset. A file shorter than
                 // 0x348980E bytes (0x348980A + 4) has no id, so it reads as 0 and gets the
@@ -45,11 +45,11 @@ namespace GTA_San_Andeas_PS2_Editor
             if(idTest == 0x42696C6C){
                     
                     version30chkbox.Checked = true;
-                    MessageBox.Show($"You have version 3.0.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);}
+                    MessageBox.Show("You have version 3.0.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);}
             if(idTest == 0x61672009){
                     
                     version103chkbox.Checked = true;
-                    MessageBox.Show($"You have version 1.03.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("You have version 1.03.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
                 switch (idTest)
@@ -544,7 +544,7 @@ namespace GTA_San_Andeas_PS2_Editor
                             // The return below skips the digit controls. The value controls keep
                             // whatever the previous file left in them, while the path box is
                             // cleared, and so is filePath, so that Patch writes nothing.
-                            MessageBox.Show($"Looks like you have the wrong file, click the help button for info.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Looks like you have the wrong file, click the help button for info.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             pathTextBox.Clear();
                             filePath = null;
                         return;

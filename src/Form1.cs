@@ -183,7 +183,7 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// </summary>
         private void openButtonImplement() {
             pathTextBox.Text = "";
-            filePath = ofd.FileName.ToString();
+            filePath = ofd.FileName;
             if (filePath != null) {
                 pathTextBox.Text = "Path: " + filePath;
             }
@@ -207,7 +207,7 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// Answers the wrong-file message's "click the help button for info".
         /// </summary>
         private void helpBtn_Click(object sender, EventArgs e) {
-            MessageBox.Show($"This editor opens the .iso image of disc SLUS-20946, version 1.03 or 3.0.\n\nAny other file gives the wrong-file message.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Help", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("This editor opens the .iso image of disc SLUS-20946, version 1.03 or 3.0.\n\nAny other file gives the wrong-file message.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Help", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }
