@@ -9,7 +9,6 @@ namespace GTA_San_Andeas_PS2_Editor {
         /// null.
         /// </summary>
         string filePath;
-        string bankPath;
 
         private Button Open;
         private TextBox pathTextBox;
