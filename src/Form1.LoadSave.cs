@@ -21,7 +21,7 @@ namespace GTA_San_Andeas_PS2_Editor
         {
 
             pathTextBox.Clear();
-            // Both flags are cleared first because they, not idTest, choose which offset table the
+            // Both flags are cleared first because they, not releaseId, choose which offset table the
             // switch branch reads. A flag left over from the previous file would make a second
             // block read at the other release's offsets.
             version103chkbox.Checked = false;
@@ -38,21 +38,21 @@ namespace GTA_San_Andeas_PS2_Editor
                 br.BaseStream.Position = 0x348980A;
                 // BinaryReader reads little-endian. The value passes through ReverseBytes32 before
                 // it is compared, and the constants below are written in that resulting order.
-                uint idTest = br.BaseStream.Length < 0x348980E ? 0 : ReverseBytes32(br.ReadUInt32());
+                uint releaseId = br.BaseStream.Length < 0x348980E ? 0 : ReverseBytes32(br.ReadUInt32());
 
             // These two tests only set the flags and show the notice. The switch below repeats the
             // same two ids and relies on the flags set here.
-            if(idTest == 0x42696C6C){
+            if(releaseId == 0x42696C6C){
                     
                     version30chkbox.Checked = true;
                     MessageBox.Show("You have version 3.0.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);}
-            if(idTest == 0x61672009){
+            if(releaseId == 0x61672009){
                     
                     version103chkbox.Checked = true;
                     MessageBox.Show("You have version 1.03.  Opening your file now.\n\nRemember that this editor does not make a back-up copy of your ROM/ISO, so make sure to make your own if you want one.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
-                switch (idTest)
+                switch (releaseId)
                     {
 
                     // Keep these ids in step with the two tests above. An id accepted here without
